@@ -1,5 +1,5 @@
 using System; using UnityEngine; using Unity.VisualScripting; using System.Linq; using System.Collections; using System.Collections.Generic; using Cinemachine; using ExitGames.Client.Photon; using Photon.Chat; using Photon.Chat.Demo; using Photon.Pun; using Photon.Pun.Demo.Cockpit; using Photon.Pun.Demo.PunBasics; using Photon.Pun.Demo.SlotRacer; using Photon.Pun.Demo.SlotRacer.Scripts; using Photon.Realtime; using Photon.Voice.PUN; using Photon.Voice.Unity; using Photon.Voice.Unity.UtilityScripts; using TMPro; using Unity.VisualScripting.FullSerializer; using UnityEngine.Audio; using UnityEngine.EventSystems; using UnityEngine.UI;
-using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; using Random=UnityEngine.Random; using HashTable=ExitGames.Client.Photon.Hashtable;namespace Unity.VisualScripting.Generated.Aot
+using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; using Random=UnityEngine.Random; using HashTable=ExitGames.Client.Photon.Hashtable; using @bool=System.Boolean;namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs
     {

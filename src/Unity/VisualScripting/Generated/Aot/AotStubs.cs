@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 /// in the built player.
 /// </summary>
 [UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs
+	public partial class AotStubs
 	{
 /// <summary>
 /// Each stub is named TypeName_op_OperatorName, using the CLR metadata names for the operators:
