@@ -24,7 +24,7 @@ public class AotStubsTests
             var operators = string.Join(",", calls.Where(c => c.DeclaringType.FullName == "UnityEngine.Object").Select(c => c.Name).Distinct());
             var invokers = string.Join(",", calls.Where(c => c.Name == ".ctor" && c.DeclaringType.Name.StartsWith("StaticFunctionInvoker")).Select(c => c.DeclaringType.FullName).Distinct());
             var invokes = calls.Count(c => c.Name == "Invoke");
-            Assert.Equal($"{stub.Name}: {true}, op_{kind}, Unity.VisualScripting.{invoker}, 2", $"{stub.Name}: {preserved}, {operators}, {invokers}, {invokes}");
+            Assert.Equal($"{stub.Name}: True, op_{kind}, Unity.VisualScripting.{invoker}, 2", $"{stub.Name}: {preserved}, {operators}, {invokers}, {invokes}");
             typeof(AotStubs).GetMethod(stub.Name).Invoke(null, null);
         }
     }
