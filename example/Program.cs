@@ -1,5 +1,5 @@
 // Does the player build's part for AotStubs: keeps each method marked [Preserve] and lists the
-// UnityEngine.Object operator and the StaticFunctionInvoker type that its body references.
+// UnityEngine.Object operator, the StaticFunctionInvoker type and the Invoke forms that its body references.
 using System;
 using System.Linq;
 using Mono.Cecil;
@@ -14,6 +14,7 @@ foreach (var stub in kept)
     var calls = stub.Body.Instructions.Select(i => i.Operand).OfType<MethodReference>().ToList();
     var op = calls.First(c => c.DeclaringType.FullName == "UnityEngine.Object");
     var invoker = calls.First(c => c.Name == ".ctor" && c.DeclaringType.Name.StartsWith("StaticFunctionInvoker"));
-    Console.WriteLine($"{stub.Name}: {op.DeclaringType.FullName}::{op.Name}, {invoker.DeclaringType.FullName}");
+    var invokes = calls.Where(c => c.Name == "Invoke").Select(c => $"Invoke({string.Join(",", c.Parameters.Select(p => p.ParameterType.Name))})");
+    Console.WriteLine($"{stub.Name}: {op.DeclaringType.FullName}::{op.Name}, {invoker.DeclaringType.FullName}, {string.Join(", ", invokes)}");
 }
 Console.WriteLine($"{kept.Count} stubs kept");

@@ -13,10 +13,20 @@ namespace Unity.VisualScripting
             this.method = method;
         }
 
-        // Calls the wrapped method on the operands and returns its result; with no method there is nothing to call.
-        public object Invoke(object target, params object[] args)
+        // Each form calls the wrapped method on its own operands and returns its result; with no method there is nothing to call.
+        public object Invoke(object target)
         {
-            return method?.Invoke(target, args);
+            return method?.Invoke(target, new object[0]);
+        }
+
+        public object Invoke(object target, object arg0)
+        {
+            return method?.Invoke(target, new[] { arg0 });
+        }
+
+        public object Invoke(object target, object arg0, object arg1)
+        {
+            return method?.Invoke(target, new[] { arg0, arg1 });
         }
     }
 
