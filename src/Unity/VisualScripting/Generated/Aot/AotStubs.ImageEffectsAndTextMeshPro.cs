@@ -1,5 +1,5 @@
 using System; using UnityEngine; using Unity.VisualScripting; using System.Linq; using System.Collections; using System.Collections.Generic; using Cinemachine; using ExitGames.Client.Photon; using Photon.Chat; using Photon.Chat.Demo; using Photon.Pun; using Photon.Pun.Demo.Cockpit; using Photon.Pun.Demo.PunBasics; using Photon.Pun.Demo.SlotRacer; using Photon.Pun.Demo.SlotRacer.Scripts; using Photon.Realtime; using Photon.Voice.PUN; using Photon.Voice.Unity; using Photon.Voice.Unity.UtilityScripts; using TMPro; using Unity.VisualScripting.FullSerializer; using UnityEngine.Audio; using UnityEngine.EventSystems; using UnityEngine.UI;
-using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; using Random=UnityEngine.Random; using HashTable=ExitGames.Client.Photon.Hashtable; using @bool=System.Boolean;namespace Unity.VisualScripting.Generated.Aot
+using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; using Random=UnityEngine.Random; using HashTable=ExitGames.Client.Photon.Hashtable;namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs
     {
@@ -27,7 +27,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // Building this exact generic type, with bool as the result, makes the build emit code
             // for this combination of type arguments. An ahead-of-time runtime cannot compile a
             // missing combination later when a script asks for it.
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             // Writing the call with the two typed operands keeps this Invoke overload compiled for
             // the instantiation. Keeping a type does not by itself keep every method of it.
             invoker.Invoke(default, o1, o2);
@@ -48,7 +48,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             bool r = o1 != o2;
             // Same instantiation as the equality stub. It is repeated here so each stub keeps what
             // it needs even if another stub is removed.
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -65,7 +65,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // Two type arguments instead of three, matching the one operand and the bool result. A
             // combination with a different number of type arguments is a different generic type
             // and needs its own reference.
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             // Keeps the typed one-operand Invoke overload for this instantiation.
             invoker.Invoke(default, o);
             // Keeps the shorter overload, for the same reason as in the comparison stubs.
@@ -84,7 +84,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // Identical binding to the PostEffectsBase equality stub. The stub exists per type so
             // the build keeps an entry for each type name that scripts use.
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -97,7 +97,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // Inequality for the same type. It is kept separately because it is a distinct
             // operator method.
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -108,7 +108,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o = default(UnityEngine.Object);
             // Truth test for this type. A null or destroyed component gives false.
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -119,7 +119,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -130,7 +130,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -140,7 +140,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -151,7 +151,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -162,7 +162,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -172,7 +172,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -183,7 +183,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -194,7 +194,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -204,7 +204,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -215,7 +215,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -226,7 +226,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -236,7 +236,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -247,7 +247,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -258,7 +258,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -268,7 +268,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -279,7 +279,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -290,7 +290,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -300,7 +300,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -311,7 +311,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -322,7 +322,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -335,7 +335,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // the component or its object has been destroyed, even while the reference itself is
             // not null.
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -348,7 +348,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // Binds to UnityEngine.Object equality, so two references count as equal when both are
             // null or destroyed, not only when they are the same instance.
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -359,7 +359,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -372,7 +372,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // binds to UnityEngine.Object's conversion, not to anything declared by the text
             // types.
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -385,7 +385,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // Equality for this text type. It is reference-based through UnityEngine.Object, so
             // two different components with the same text are never equal.
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -396,7 +396,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -406,7 +406,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -417,7 +417,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -428,7 +428,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -438,7 +438,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -449,7 +449,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -460,7 +460,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -472,7 +472,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // The asset types here derive from UnityEngine.Object as well, so an asset reference
             // that was unloaded or destroyed tests false.
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -485,7 +485,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // Same operator as the component stubs. Comparing an asset reference against null also
             // catches an asset Unity has already destroyed.
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -496,7 +496,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -506,7 +506,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -517,7 +517,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -528,7 +528,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -538,7 +538,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -549,7 +549,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -560,7 +560,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -570,7 +570,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -581,7 +581,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -592,7 +592,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -604,7 +604,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // Truth test for the input field type. It gives false for a null or destroyed field,
             // so it can guard a script before it reads the field.
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -615,7 +615,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -626,7 +626,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -636,7 +636,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
@@ -647,7 +647,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 == o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -658,7 +658,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o1 = default(UnityEngine.Object);
             UnityEngine.Object o2 = default(UnityEngine.Object);
             bool r = o1 != o2;
-            StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o1, o2);
             invoker.Invoke(default);
         }
@@ -670,7 +670,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // The last stub in this part has the same body as every other truth test. The class is
             // partial, so other parts can hold further stubs under their own unique names.
             bool r = (bool) o;
-            StaticFunctionInvoker<@UnityEngine.Object, @bool> invoker = new StaticFunctionInvoker<@UnityEngine.Object, @bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
         }
