@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// below takes two generic arguments instead of three.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			// The cast calls UnityEngine.Object's implicit bool operator. On a null reference it
+			// The assignment calls UnityEngine.Object's implicit bool operator. On a null reference it
 			// yields false.
-			o = (bool)a;
+			o = a;
 			// StaticFunctionInvoker<UnityEngine.Object, bool> is a different closed type from the
 			// one used by the comparison stubs, so it needs its own construction in compiled code.
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker39;
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void CarController_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			// The numeric suffixes on the invoker and invokerBase locals run one apart and carry
 			// no meaning. Locals are scoped to each method, so renaming them changes nothing in
 			// the build.
@@ -188,7 +188,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void CarMovement_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker45;
 			System.Reflection.MethodInfo method45 = default(System.Reflection.MethodInfo);
 			invoker45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method45);
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void ConnectionToServer_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker48;
 			System.Reflection.MethodInfo method48 = default(System.Reflection.MethodInfo);
 			invoker48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method48);
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void FreeCamera_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker51;
 			System.Reflection.MethodInfo method51 = default(System.Reflection.MethodInfo);
 			invoker51 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method51);
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void FPSCounter_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker54;
 			System.Reflection.MethodInfo method54 = default(System.Reflection.MethodInfo);
 			invoker54 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method54);
@@ -340,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void FreeCameraScript_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker57;
 			System.Reflection.MethodInfo method57 = default(System.Reflection.MethodInfo);
 			invoker57 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method57);
@@ -378,7 +378,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void GameManager_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker60;
 			System.Reflection.MethodInfo method60 = default(System.Reflection.MethodInfo);
 			invoker60 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method60);
@@ -416,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void Gepard_Gun_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker63;
 			System.Reflection.MethodInfo method63 = default(System.Reflection.MethodInfo);
 			invoker63 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method63);
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void Gepard_Ride_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker66;
 			System.Reflection.MethodInfo method66 = default(System.Reflection.MethodInfo);
 			invoker66 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method66);
@@ -492,7 +492,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void Gepard_Wheel_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker69;
 			System.Reflection.MethodInfo method69 = default(System.Reflection.MethodInfo);
 			invoker69 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method69);
@@ -530,7 +530,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void HungarScript_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker72;
 			System.Reflection.MethodInfo method72 = default(System.Reflection.MethodInfo);
 			invoker72 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method72);
@@ -568,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void NetworkStatistic_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker75;
 			System.Reflection.MethodInfo method75 = default(System.Reflection.MethodInfo);
 			invoker75 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method75);
@@ -606,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void PlayerController_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker78;
 			System.Reflection.MethodInfo method78 = default(System.Reflection.MethodInfo);
 			invoker78 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method78);
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void PlayerListItem_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker81;
 			System.Reflection.MethodInfo method81 = default(System.Reflection.MethodInfo);
 			invoker81 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method81);
@@ -682,7 +682,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void PlayerManager_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker84;
 			System.Reflection.MethodInfo method84 = default(System.Reflection.MethodInfo);
 			invoker84 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method84);
@@ -720,7 +720,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void RoomItem_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker87;
 			System.Reflection.MethodInfo method87 = default(System.Reflection.MethodInfo);
 			invoker87 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method87);
@@ -758,7 +758,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void SetPlayerName_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker90;
 			System.Reflection.MethodInfo method90 = default(System.Reflection.MethodInfo);
 			invoker90 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method90);
@@ -796,7 +796,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void SpaceshipController_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker93;
 			System.Reflection.MethodInfo method93 = default(System.Reflection.MethodInfo);
 			invoker93 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method93);
@@ -834,7 +834,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void SpaceshipShooting_op_Implicit() {
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool o;
-			o = (bool)a;
+			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker96;
 			System.Reflection.MethodInfo method96 = default(System.Reflection.MethodInfo);
 			invoker96 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method96);

@@ -58,10 +58,10 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             // The conversion takes a single operand, so only one null value is declared.
             UnityEngine.Object o = default(UnityEngine.Object);
-            // The explicit cast is allowed for an implicit operator and binds to
+            // Assigning the object to a bool binds to
             // UnityEngine.Object's conversion to bool. That conversion gives false for null and
             // for a destroyed object, which is what a truth test in a script relies on.
-            bool r = (bool) o;
+            bool r = o;
             // Two type arguments instead of three, matching the one operand and the bool result. A
             // combination with a different number of type arguments is a different generic type
             // and needs its own reference.
@@ -107,7 +107,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         {
             UnityEngine.Object o = default(UnityEngine.Object);
             // Truth test for this type. A null or destroyed component gives false.
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -139,7 +139,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void UnityStandardAssets_ImageEffects_SepiaTone_op_Implicit() // UnityStandardAssets.ImageEffects.SepiaTone.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -171,7 +171,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void UnityStandardAssets_ImageEffects_SunShafts_op_Implicit() // UnityStandardAssets.ImageEffects.SunShafts.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -203,7 +203,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void UnityStandardAssets_ImageEffects_Tonemapping_op_Implicit() // UnityStandardAssets.ImageEffects.Tonemapping.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -235,7 +235,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void UnityStandardAssets_ImageEffects_Twirl_op_Implicit() // UnityStandardAssets.ImageEffects.Twirl.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -267,7 +267,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void UnityStandardAssets_ImageEffects_VignetteAndChromaticAberration_op_Implicit() // UnityStandardAssets.ImageEffects.VignetteAndChromaticAberration.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -299,7 +299,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void UnityStandardAssets_ImageEffects_Vortex_op_Implicit() // UnityStandardAssets.ImageEffects.Vortex.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -334,7 +334,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             // The camera controller stubs follow the same pattern. Its truth test gives false once
             // the component or its object has been destroyed, even while the reference itself is
             // not null.
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -368,10 +368,10 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void TMPro_TextContainer_op_Implicit() // TMPro.TextContainer.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            // The text component stubs start here and keep the same three shapes. The cast still
+            // The text component stubs start here and keep the same three shapes. The conversion still
             // binds to UnityEngine.Object's conversion, not to anything declared by the text
             // types.
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -405,7 +405,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void TMPro_TextMeshPro_op_Implicit() // TMPro.TextMeshPro.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -437,7 +437,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void TMPro_TextMeshProUGUI_op_Implicit() // TMPro.TextMeshProUGUI.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -471,7 +471,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o = default(UnityEngine.Object);
             // The asset types here derive from UnityEngine.Object as well, so an asset reference
             // that was unloaded or destroyed tests false.
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -505,7 +505,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void TMPro_TMP_ColorGradient_op_Implicit() // TMPro.TMP_ColorGradient.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -537,7 +537,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void TMPro_TMP_Dropdown_op_Implicit() // TMPro.TMP_Dropdown.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -569,7 +569,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void TMPro_TMP_FontAsset_op_Implicit() // TMPro.TMP_FontAsset.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -603,7 +603,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o = default(UnityEngine.Object);
             // Truth test for the input field type. It gives false for a null or destroyed field,
             // so it can guard a script before it reads the field.
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -635,7 +635,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
         public static void TMPro_TMP_InputValidator_op_Implicit() // TMPro.TMP_InputValidator.op_Implicit(UnityEngine.Object) : bool
         {
             UnityEngine.Object o = default(UnityEngine.Object);
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
@@ -669,7 +669,7 @@ using Network=Photon.Pun.PhotonNetwork; using Resources=UnityEngine.Resources; u
             UnityEngine.Object o = default(UnityEngine.Object);
             // The last stub in this part has the same body as every other truth test. The class is
             // partial, so other parts can hold further stubs under their own unique names.
-            bool r = (bool) o;
+            bool r = o;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, o);
             invoker.Invoke(default);
