@@ -41,15 +41,14 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The generic arguments mirror the operator's signature: two UnityEngine.Object
 			// operands, then the bool result last.
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker37;
-			// The MethodInfo stays at its default because only the types named in this method
+			// The invoker gets a null MethodInfo because only the types named in this method
 			// matter to the build. No operator is looked up here.
-			System.Reflection.MethodInfo method37 = default(System.Reflection.MethodInfo);
 			// Constructing the invoker with its generic arguments spelled out closes
 			// StaticFunctionInvoker over UnityEngine.Object, UnityEngine.Object and bool. An
 			// ahead-of-time build cannot create a closed generic type from reflection at run time,
 			// so that type needs a constructed instance somewhere in compiled code to get native
 			// code.
-			invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method37);
+			invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// This upcast makes the calls below bind to the methods declared on InvokerBase rather
 			// than on the concrete invoker.
 			InvokerBase invokerBase36 = invoker37;
@@ -76,10 +75,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// result above.
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker38;
-			System.Reflection.MethodInfo method38 = default(System.Reflection.MethodInfo);
 			// This closes the same StaticFunctionInvoker type as the equality stub above. Its new
 			// content is the reference to the inequality operator, not a new instantiation.
-			invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method38);
+			invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase37 = invoker38;
 			invokerBase37.Invoke(null, a, b);
 			invokerBase37.Invoke(null);
@@ -100,8 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// StaticFunctionInvoker<UnityEngine.Object, bool> is a different closed type from the
 			// one used by the comparison stubs, so it needs its own construction in compiled code.
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker39;
-			System.Reflection.MethodInfo method39 = default(System.Reflection.MethodInfo);
-			invoker39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method39);
+			invoker39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase38 = invoker39;
 			// Only one operand is passed after the null target, matching the conversion's single
 			// parameter.
@@ -115,8 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker40;
-			System.Reflection.MethodInfo method40 = default(System.Reflection.MethodInfo);
-			invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method40);
+			invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase39 = invoker40;
 			invokerBase39.Invoke(null, a, b);
 			invokerBase39.Invoke(null);
@@ -128,8 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker41;
-			System.Reflection.MethodInfo method41 = default(System.Reflection.MethodInfo);
-			invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method41);
+			invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase40 = invoker41;
 			invokerBase40.Invoke(null, a, b);
 			invokerBase40.Invoke(null);
@@ -148,8 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// no meaning. Locals are scoped to each method, so renaming them changes nothing in
 			// the build.
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker42;
-			System.Reflection.MethodInfo method42 = default(System.Reflection.MethodInfo);
-			invoker42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method42);
+			invoker42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase41 = invoker42;
 			invokerBase41.Invoke(null, a);
 			invokerBase41.Invoke(null);
@@ -165,8 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker43;
-			System.Reflection.MethodInfo method43 = default(System.Reflection.MethodInfo);
-			invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method43);
+			invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase42 = invoker43;
 			invokerBase42.Invoke(null, a, b);
 			invokerBase42.Invoke(null);
@@ -178,8 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker44;
-			System.Reflection.MethodInfo method44 = default(System.Reflection.MethodInfo);
-			invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method44);
+			invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase43 = invoker44;
 			invokerBase43.Invoke(null, a, b);
 			invokerBase43.Invoke(null);
@@ -190,8 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker45;
-			System.Reflection.MethodInfo method45 = default(System.Reflection.MethodInfo);
-			invoker45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method45);
+			invoker45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase44 = invoker45;
 			invokerBase44.Invoke(null, a);
 			invokerBase44.Invoke(null);
@@ -203,8 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker46;
-			System.Reflection.MethodInfo method46 = default(System.Reflection.MethodInfo);
-			invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method46);
+			invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase45 = invoker46;
 			invokerBase45.Invoke(null, a, b);
 			invokerBase45.Invoke(null);
@@ -216,8 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker47;
-			System.Reflection.MethodInfo method47 = default(System.Reflection.MethodInfo);
-			invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method47);
+			invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase46 = invoker47;
 			invokerBase46.Invoke(null, a, b);
 			invokerBase46.Invoke(null);
@@ -228,8 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker48;
-			System.Reflection.MethodInfo method48 = default(System.Reflection.MethodInfo);
-			invoker48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method48);
+			invoker48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase47 = invoker48;
 			invokerBase47.Invoke(null, a);
 			invokerBase47.Invoke(null);
@@ -241,8 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker49;
-			System.Reflection.MethodInfo method49 = default(System.Reflection.MethodInfo);
-			invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method49);
+			invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase48 = invoker49;
 			invokerBase48.Invoke(null, a, b);
 			invokerBase48.Invoke(null);
@@ -254,8 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker50;
-			System.Reflection.MethodInfo method50 = default(System.Reflection.MethodInfo);
-			invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method50);
+			invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase49 = invoker50;
 			invokerBase49.Invoke(null, a, b);
 			invokerBase49.Invoke(null);
@@ -266,8 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker51;
-			System.Reflection.MethodInfo method51 = default(System.Reflection.MethodInfo);
-			invoker51 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method51);
+			invoker51 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase50 = invoker51;
 			invokerBase50.Invoke(null, a);
 			invokerBase50.Invoke(null);
@@ -279,8 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker52;
-			System.Reflection.MethodInfo method52 = default(System.Reflection.MethodInfo);
-			invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method52);
+			invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase51 = invoker52;
 			invokerBase51.Invoke(null, a, b);
 			invokerBase51.Invoke(null);
@@ -292,8 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker53;
-			System.Reflection.MethodInfo method53 = default(System.Reflection.MethodInfo);
-			invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method53);
+			invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase52 = invoker53;
 			invokerBase52.Invoke(null, a, b);
 			invokerBase52.Invoke(null);
@@ -304,8 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker54;
-			System.Reflection.MethodInfo method54 = default(System.Reflection.MethodInfo);
-			invoker54 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method54);
+			invoker54 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase53 = invoker54;
 			invokerBase53.Invoke(null, a);
 			invokerBase53.Invoke(null);
@@ -317,8 +299,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker55;
-			System.Reflection.MethodInfo method55 = default(System.Reflection.MethodInfo);
-			invoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method55);
+			invoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase54 = invoker55;
 			invokerBase54.Invoke(null, a, b);
 			invokerBase54.Invoke(null);
@@ -330,8 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker56;
-			System.Reflection.MethodInfo method56 = default(System.Reflection.MethodInfo);
-			invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method56);
+			invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase55 = invoker56;
 			invokerBase55.Invoke(null, a, b);
 			invokerBase55.Invoke(null);
@@ -342,8 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker57;
-			System.Reflection.MethodInfo method57 = default(System.Reflection.MethodInfo);
-			invoker57 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method57);
+			invoker57 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase56 = invoker57;
 			invokerBase56.Invoke(null, a);
 			invokerBase56.Invoke(null);
@@ -355,8 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker58;
-			System.Reflection.MethodInfo method58 = default(System.Reflection.MethodInfo);
-			invoker58 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method58);
+			invoker58 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase57 = invoker58;
 			invokerBase57.Invoke(null, a, b);
 			invokerBase57.Invoke(null);
@@ -368,8 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker59;
-			System.Reflection.MethodInfo method59 = default(System.Reflection.MethodInfo);
-			invoker59 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method59);
+			invoker59 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase58 = invoker59;
 			invokerBase58.Invoke(null, a, b);
 			invokerBase58.Invoke(null);
@@ -380,8 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker60;
-			System.Reflection.MethodInfo method60 = default(System.Reflection.MethodInfo);
-			invoker60 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method60);
+			invoker60 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase59 = invoker60;
 			invokerBase59.Invoke(null, a);
 			invokerBase59.Invoke(null);
@@ -393,8 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker61;
-			System.Reflection.MethodInfo method61 = default(System.Reflection.MethodInfo);
-			invoker61 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method61);
+			invoker61 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase60 = invoker61;
 			invokerBase60.Invoke(null, a, b);
 			invokerBase60.Invoke(null);
@@ -406,8 +381,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker62;
-			System.Reflection.MethodInfo method62 = default(System.Reflection.MethodInfo);
-			invoker62 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method62);
+			invoker62 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase61 = invoker62;
 			invokerBase61.Invoke(null, a, b);
 			invokerBase61.Invoke(null);
@@ -418,8 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker63;
-			System.Reflection.MethodInfo method63 = default(System.Reflection.MethodInfo);
-			invoker63 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method63);
+			invoker63 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase62 = invoker63;
 			invokerBase62.Invoke(null, a);
 			invokerBase62.Invoke(null);
@@ -431,8 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker64;
-			System.Reflection.MethodInfo method64 = default(System.Reflection.MethodInfo);
-			invoker64 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method64);
+			invoker64 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase63 = invoker64;
 			invokerBase63.Invoke(null, a, b);
 			invokerBase63.Invoke(null);
@@ -444,8 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker65;
-			System.Reflection.MethodInfo method65 = default(System.Reflection.MethodInfo);
-			invoker65 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method65);
+			invoker65 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase64 = invoker65;
 			invokerBase64.Invoke(null, a, b);
 			invokerBase64.Invoke(null);
@@ -456,8 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker66;
-			System.Reflection.MethodInfo method66 = default(System.Reflection.MethodInfo);
-			invoker66 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method66);
+			invoker66 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase65 = invoker66;
 			invokerBase65.Invoke(null, a);
 			invokerBase65.Invoke(null);
@@ -469,8 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker67;
-			System.Reflection.MethodInfo method67 = default(System.Reflection.MethodInfo);
-			invoker67 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method67);
+			invoker67 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase66 = invoker67;
 			invokerBase66.Invoke(null, a, b);
 			invokerBase66.Invoke(null);
@@ -482,8 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker68;
-			System.Reflection.MethodInfo method68 = default(System.Reflection.MethodInfo);
-			invoker68 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method68);
+			invoker68 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase67 = invoker68;
 			invokerBase67.Invoke(null, a, b);
 			invokerBase67.Invoke(null);
@@ -494,8 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker69;
-			System.Reflection.MethodInfo method69 = default(System.Reflection.MethodInfo);
-			invoker69 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method69);
+			invoker69 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase68 = invoker69;
 			invokerBase68.Invoke(null, a);
 			invokerBase68.Invoke(null);
@@ -507,8 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker70;
-			System.Reflection.MethodInfo method70 = default(System.Reflection.MethodInfo);
-			invoker70 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method70);
+			invoker70 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase69 = invoker70;
 			invokerBase69.Invoke(null, a, b);
 			invokerBase69.Invoke(null);
@@ -520,8 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker71;
-			System.Reflection.MethodInfo method71 = default(System.Reflection.MethodInfo);
-			invoker71 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method71);
+			invoker71 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase70 = invoker71;
 			invokerBase70.Invoke(null, a, b);
 			invokerBase70.Invoke(null);
@@ -532,8 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker72;
-			System.Reflection.MethodInfo method72 = default(System.Reflection.MethodInfo);
-			invoker72 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method72);
+			invoker72 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase71 = invoker72;
 			invokerBase71.Invoke(null, a);
 			invokerBase71.Invoke(null);
@@ -545,8 +509,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker73;
-			System.Reflection.MethodInfo method73 = default(System.Reflection.MethodInfo);
-			invoker73 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method73);
+			invoker73 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase72 = invoker73;
 			invokerBase72.Invoke(null, a, b);
 			invokerBase72.Invoke(null);
@@ -558,8 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker74;
-			System.Reflection.MethodInfo method74 = default(System.Reflection.MethodInfo);
-			invoker74 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method74);
+			invoker74 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase73 = invoker74;
 			invokerBase73.Invoke(null, a, b);
 			invokerBase73.Invoke(null);
@@ -570,8 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker75;
-			System.Reflection.MethodInfo method75 = default(System.Reflection.MethodInfo);
-			invoker75 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method75);
+			invoker75 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase74 = invoker75;
 			invokerBase74.Invoke(null, a);
 			invokerBase74.Invoke(null);
@@ -583,8 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker76;
-			System.Reflection.MethodInfo method76 = default(System.Reflection.MethodInfo);
-			invoker76 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method76);
+			invoker76 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase75 = invoker76;
 			invokerBase75.Invoke(null, a, b);
 			invokerBase75.Invoke(null);
@@ -596,8 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker77;
-			System.Reflection.MethodInfo method77 = default(System.Reflection.MethodInfo);
-			invoker77 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method77);
+			invoker77 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase76 = invoker77;
 			invokerBase76.Invoke(null, a, b);
 			invokerBase76.Invoke(null);
@@ -608,8 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker78;
-			System.Reflection.MethodInfo method78 = default(System.Reflection.MethodInfo);
-			invoker78 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method78);
+			invoker78 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase77 = invoker78;
 			invokerBase77.Invoke(null, a);
 			invokerBase77.Invoke(null);
@@ -621,8 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker79;
-			System.Reflection.MethodInfo method79 = default(System.Reflection.MethodInfo);
-			invoker79 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method79);
+			invoker79 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase78 = invoker79;
 			invokerBase78.Invoke(null, a, b);
 			invokerBase78.Invoke(null);
@@ -634,8 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker80;
-			System.Reflection.MethodInfo method80 = default(System.Reflection.MethodInfo);
-			invoker80 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method80);
+			invoker80 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase79 = invoker80;
 			invokerBase79.Invoke(null, a, b);
 			invokerBase79.Invoke(null);
@@ -646,8 +602,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker81;
-			System.Reflection.MethodInfo method81 = default(System.Reflection.MethodInfo);
-			invoker81 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method81);
+			invoker81 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase80 = invoker81;
 			invokerBase80.Invoke(null, a);
 			invokerBase80.Invoke(null);
@@ -659,8 +614,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker82;
-			System.Reflection.MethodInfo method82 = default(System.Reflection.MethodInfo);
-			invoker82 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method82);
+			invoker82 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase81 = invoker82;
 			invokerBase81.Invoke(null, a, b);
 			invokerBase81.Invoke(null);
@@ -672,8 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker83;
-			System.Reflection.MethodInfo method83 = default(System.Reflection.MethodInfo);
-			invoker83 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method83);
+			invoker83 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase82 = invoker83;
 			invokerBase82.Invoke(null, a, b);
 			invokerBase82.Invoke(null);
@@ -684,8 +637,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker84;
-			System.Reflection.MethodInfo method84 = default(System.Reflection.MethodInfo);
-			invoker84 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method84);
+			invoker84 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase83 = invoker84;
 			invokerBase83.Invoke(null, a);
 			invokerBase83.Invoke(null);
@@ -697,8 +649,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker85;
-			System.Reflection.MethodInfo method85 = default(System.Reflection.MethodInfo);
-			invoker85 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method85);
+			invoker85 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase84 = invoker85;
 			invokerBase84.Invoke(null, a, b);
 			invokerBase84.Invoke(null);
@@ -710,8 +661,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker86;
-			System.Reflection.MethodInfo method86 = default(System.Reflection.MethodInfo);
-			invoker86 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method86);
+			invoker86 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase85 = invoker86;
 			invokerBase85.Invoke(null, a, b);
 			invokerBase85.Invoke(null);
@@ -722,8 +672,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker87;
-			System.Reflection.MethodInfo method87 = default(System.Reflection.MethodInfo);
-			invoker87 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method87);
+			invoker87 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase86 = invoker87;
 			invokerBase86.Invoke(null, a);
 			invokerBase86.Invoke(null);
@@ -735,8 +684,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker88;
-			System.Reflection.MethodInfo method88 = default(System.Reflection.MethodInfo);
-			invoker88 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method88);
+			invoker88 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase87 = invoker88;
 			invokerBase87.Invoke(null, a, b);
 			invokerBase87.Invoke(null);
@@ -748,8 +696,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker89;
-			System.Reflection.MethodInfo method89 = default(System.Reflection.MethodInfo);
-			invoker89 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method89);
+			invoker89 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase88 = invoker89;
 			invokerBase88.Invoke(null, a, b);
 			invokerBase88.Invoke(null);
@@ -760,8 +707,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker90;
-			System.Reflection.MethodInfo method90 = default(System.Reflection.MethodInfo);
-			invoker90 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method90);
+			invoker90 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase89 = invoker90;
 			invokerBase89.Invoke(null, a);
 			invokerBase89.Invoke(null);
@@ -773,8 +719,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker91;
-			System.Reflection.MethodInfo method91 = default(System.Reflection.MethodInfo);
-			invoker91 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method91);
+			invoker91 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase90 = invoker91;
 			invokerBase90.Invoke(null, a, b);
 			invokerBase90.Invoke(null);
@@ -786,8 +731,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker92;
-			System.Reflection.MethodInfo method92 = default(System.Reflection.MethodInfo);
-			invoker92 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method92);
+			invoker92 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase91 = invoker92;
 			invokerBase91.Invoke(null, a, b);
 			invokerBase91.Invoke(null);
@@ -798,8 +742,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker93;
-			System.Reflection.MethodInfo method93 = default(System.Reflection.MethodInfo);
-			invoker93 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method93);
+			invoker93 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase92 = invoker93;
 			invokerBase92.Invoke(null, a);
 			invokerBase92.Invoke(null);
@@ -811,8 +754,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker94;
-			System.Reflection.MethodInfo method94 = default(System.Reflection.MethodInfo);
-			invoker94 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method94);
+			invoker94 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase93 = invoker94;
 			invokerBase93.Invoke(null, a, b);
 			invokerBase93.Invoke(null);
@@ -824,8 +766,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a != b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker95;
-			System.Reflection.MethodInfo method95 = default(System.Reflection.MethodInfo);
-			invoker95 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method95);
+			invoker95 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase94 = invoker95;
 			invokerBase94.Invoke(null, a, b);
 			invokerBase94.Invoke(null);
@@ -836,8 +777,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			bool o;
 			o = a;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker96;
-			System.Reflection.MethodInfo method96 = default(System.Reflection.MethodInfo);
-			invoker96 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method96);
+			invoker96 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			InvokerBase invokerBase95 = invoker96;
 			invokerBase95.Invoke(null, a);
 			invokerBase95.Invoke(null);
